@@ -51,7 +51,42 @@ namespace Module_Lib.Define
 
         Build_Shop = 204,
 
-        Build_Shipment = 205
+        Build_Shipment = 205,
+
+        #endregion
+
+        #region 宠物
+
+        /// <summary>
+        /// Farm pets are numbered from 301; Whole_Farm treats Pet_Boar to Pet_Tiger as movable.
+        /// </summary>
+        Pet_Boar = 301,
+
+        Pet_Tiger = 302,
+
+        #endregion
+
+        #region NPC
+
+        /// <summary>
+        /// Farm NPCs are numbered from 401; Whole_Farm treats Npc_FarmKeeper to Npc_Explorer as
+        /// movable.
+        /// </summary>
+        Npc_FarmKeeper = 401,
+
+        Npc_Explorer = 402,
+
+        #endregion
+
+        #region 事件
+
+        /// <summary>
+        /// Farm events are numbered from 501; Whole_Farm treats Event_Food to Event_Mine as
+        /// collectable.
+        /// </summary>
+        Event_Food = 501,
+
+        Event_Mine = 502
 
         #endregion
     }
