@@ -58,7 +58,8 @@ namespace Module_Lib.Tests
 
             var single = new WishPool { ItemListStr = "1200001=2=10000" };
             single.Init();
-            Assert.Equal((1200001L, 2L), (single.GetReward().key, single.GetReward().value));
+            var only = single.GetReward();
+            Assert.Equal((1200001L, 2L), (only.key, only.value));
         }
 
         [Fact]
@@ -138,8 +139,9 @@ namespace Module_Lib.Tests
             for (short count = 0; count < 10; count++)
             {
                 Assert.NotNull(Whole_Activity.GetOnlineRewardItem(count));
-                Assert.True(Whole_Activity.GetOnlineRewardInterval(count) > lastInterval);
-                lastInterval = Whole_Activity.GetOnlineRewardInterval(count);
+                var interval = Whole_Activity.GetOnlineRewardInterval(count);
+                Assert.True(interval > lastInterval);
+                lastInterval = interval;
             }
             Assert.Equal((1001010L, 5L), (Whole_Activity.GetOnlineRewardItem(0).key, Whole_Activity.GetOnlineRewardItem(0).value));
             Assert.Equal((1200000L, 5L), (Whole_Activity.GetOnlineRewardItem(9).key, Whole_Activity.GetOnlineRewardItem(9).value));
