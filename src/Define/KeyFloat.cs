@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Module_Lib.Define
 {
@@ -28,9 +29,8 @@ namespace Module_Lib.Define
                 foreach (String item in items)
                 {
                     string[] cs = item.Split('=');
-                    // float.Parse uses the current culture, so the text written by ToStr must use
-                    // the same decimal separator.
-                    kfList.Add(new KeyFloat(long.Parse(cs[0]), float.Parse(cs[1])));
+                    // The invariant culture reads the "." decimal mark that ToStr writes.
+                    kfList.Add(new KeyFloat(long.Parse(cs[0]), float.Parse(cs[1], CultureInfo.InvariantCulture)));
                 }
             }
 
@@ -46,9 +46,9 @@ namespace Module_Lib.Define
                 {
                     content += ",";
                 }
-                // float formatting follows the current culture as well; a comma decimal mark would
-                // clash with the entry separator.
-                content += kfList[i].key + "=" + kfList[i].value;
+                // The invariant culture keeps a comma decimal mark from clashing with the entry
+                // separator.
+                content += kfList[i].key + "=" + kfList[i].value.ToString(CultureInfo.InvariantCulture);
             }
             return content;
         }

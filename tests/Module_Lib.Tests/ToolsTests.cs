@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Module_Lib.Define;
 using Xunit;
@@ -72,6 +73,17 @@ namespace Module_Lib.Tests
             Assert.Empty(KeyValueRate.ToList(""));
             Assert.Equal("", KeyValue.ToStr(new List<KeyValue>()));
             Assert.Throws<FormatException>(() => KeyValue.ToList("1=5,"));
+
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal("3=0.5,4=1.25", KeyFloat.ToStr(KeyFloat.ToList("3=0.5,4=1.25")));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
 
             var property = Tools.ConvertPropertyString("102=0.5,104=2", 3);
             Assert.Equal(1.5f, property[Buff.At_MaxHP]);
