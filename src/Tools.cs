@@ -187,9 +187,9 @@ namespace Module_Lib
         public static DateTime GetTime_MD()
         {
             var now = DateTime.Now;
-            // Year 1 is used so dates can be compared by month and day alone. Feb 29 is valid in
-            // year 1, whose own year is not a leap year, so this throws on Feb 29.
-            return new DateTime(1, now.Month, now.Day);
+            // Year 4, the first leap year, is used so dates can be compared by month and day alone,
+            // Feb 29 included.
+            return new DateTime(4, now.Month, now.Day);
         }
 
         /// <summary>

@@ -47,6 +47,8 @@ namespace Module_Lib.Tests
             Assert.Equal(1, Tools.DifferWeek(new DateTime(2026, 12, 13), new DateTime(2026, 12, 14)));
             Assert.Equal(0, Tools.DifferWeek(new DateTime(2026, 12, 7), new DateTime(2026, 12, 13, 23, 0, 0)));
             Assert.Equal(new DateTime(2026, 2, 1), Tools.GetTime_YMD(right));
+            // The month-day time sits in a leap year, so Feb 29 has a place in it.
+            Assert.True(DateTime.IsLeapYear(Tools.GetTime_MD().Year));
 
             Assert.Equal("1小时2分钟5秒", Tools.SecondToString(3725));
             Assert.Equal("<color=#0f0>1</color><size=20>小时</size><color=#0f0>2</color><size=20>分钟</size><color=#0f0>5</color><size=20>秒</size>", Tools.SecondToString(3725, 20));
