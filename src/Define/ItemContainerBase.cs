@@ -119,10 +119,10 @@ namespace Module_Lib.Define
             // From here on changeItem is set, even when the discard is refused.
             changeItem = item;
             //强制删除
-            if(coerce || item.Destroy)
+            if(coerce || (item.Destroy && count > 0 && count <= item.Count))
             {
-                // The count is subtracted with no lower bound. Discarding 5 from a stack of 3
-                // removes the entry, and a count of zero or less removes it with no amount taken.
+                // A forced discard subtracts with no lower bound: discarding 5 from a stack of 3
+                // removes the entry.
                 item.Count = item.Count - count;
 
                 if (item.Count <= 0)
@@ -137,7 +137,7 @@ namespace Module_Lib.Define
                 }
             }
 
-            // An item with Destroy false can only be removed when coerce is true.
+            // Without coerce, the item must be destroyable and hold the amount asked for.
             return StateCode.Fail;
         }
         /// <summary>

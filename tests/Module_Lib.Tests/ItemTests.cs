@@ -52,7 +52,7 @@ namespace Module_Lib.Tests
 
             Assert.Equal(StateCode.Update, bag.DiscardItem(2, 2, false, out changed));
             Assert.Equal(3, loose.Count);
-            Assert.Equal(StateCode.Remove, bag.DiscardItem(2, 5, false, out _));
+            Assert.Equal(StateCode.Remove, bag.DiscardItem(2, 3, false, out _));
             Assert.Equal(StateCode.Update, bag.DiscardItem(1, 4, true, out _));
             Assert.Equal(StateCode.Remove, bag.DiscardItem(1, 1, true, out _));
             Assert.Null(bag.GetItemById(1));
