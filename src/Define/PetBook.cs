@@ -29,10 +29,11 @@ namespace Module_Lib.Define
 
         public virtual void Add(Int32 race)
         {
-            // Count goes up even when the race is already in the set, so it can end up larger than
-            // the set.
-            Count++;
-            RaceSet.Add(race);
+            // Count goes up only for a race that is new to the set.
+            if (RaceSet.Add(race))
+            {
+                Count++;
+            }
             PetRaceArr = Tools.ToJson(RaceSet);
         }
     }

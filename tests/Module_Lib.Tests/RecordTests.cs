@@ -33,7 +33,7 @@ namespace Module_Lib.Tests
             book.Add(101004);
             book.Add(102008);
             book.Add(101004);
-            Assert.Equal(3, book.Count);
+            Assert.Equal(2, book.Count);
             Assert.Equal("[101004,102008]", book.PetRaceArr);
 
             var loaded = new PetBook { PetRaceArr = book.PetRaceArr };
