@@ -5,6 +5,6 @@ namespace Module_Lib.Define
     /// </summary>
     public class Knapsack_Egg : ItemContainerBase
     {
-        public Knapsack_Egg() : base(40) { }
+        public Knapsack_Egg() : base(Whole.Whole_Knapsack.InitSize_Egg) { }
     }
 }

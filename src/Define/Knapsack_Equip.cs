@@ -5,6 +5,6 @@ namespace Module_Lib.Define
     /// </summary>
     public class Knapsack_Equip : ItemContainerBase
     {
-        public Knapsack_Equip() : base(40) { }
+        public Knapsack_Equip() : base(Whole.Whole_Knapsack.InitSize_Equip) { }
     }
 }
