@@ -42,10 +42,10 @@ namespace Module_Lib.Whole
                 return 20;
             }
 
-            var num = (short)(lv - 1);
-            // For example, level 4 gives num 3, (27+25)/5*5 = 50. The short multiplication is done
-            // in int, so it cannot overflow for short levels.
-            return (int)((num * num * num + 25) / 5) * 5;
+            var prevLv = (short)(lv - 1);
+            // For example, level 4 gives prevLv 3, (27+25)/5*5 = 50. The shorts are multiplied as
+            // int, which holds the result for any level up to MaxLv.
+            return (prevLv * prevLv * prevLv + 25) / 5 * 5;
         }
 
         public static long GetUpTalentLvNeedExp(short lv)
@@ -55,9 +55,9 @@ namespace Module_Lib.Whole
                 return 20;
             }
 
-            var num = (short)(lv - 1);
+            var prevLv = (short)(lv - 1);
             // This uses the same curve as the gold cost.
-            return (int)((num * num * num + 25) / 5) * 5;
+            return (prevLv * prevLv * prevLv + 25) / 5 * 5;
         }
 
         public static short GetTalentMaxLv(JobType jobType)
