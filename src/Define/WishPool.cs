@@ -38,7 +38,7 @@ namespace Module_Lib.Define
             List<int> rateList = new List<int>();
             for (int i = 0; i < ItemList.Count; i++)
             {
-                // The rate is cast to int, so any fractional part is dropped before weighting.
+                // The long rate is narrowed to int for the weight list.
                 rateList.Add((int)ItemList[i].rate);
             }
 
@@ -58,9 +58,8 @@ namespace Module_Lib.Define
             KeyValueRate keyValueRate = ItemList[index];
 
             // Only key and value are returned; the rate is not passed on.
-            KeyValue keyValue = new KeyValue(keyValueRate.key, keyValueRate.value);
             // 返回物品
-            return keyValue;
+            return new KeyValue(keyValueRate.key, keyValueRate.value);
         }
     }
 }
