@@ -67,21 +67,21 @@ namespace Module_Lib.Define
         /// <returns></returns>
         public virtual StateCode AddItem(Item item, out Item changeItem)
         {
-            // Starts as null so that the Fail paths never hand back a stale reference.
+            // Starts as null; each path below sets it to the entry that changed.
             changeItem = null;
             //道具如果是物品，考虑合并
             if (item.Type == MainType.Item)
             {
                 // Only MainType.Item entries stack by ItemId. Every other type always gets its own
                 // entry.
-                Item _item = GetItemByItemId(item.ItemId);
-                if (_item != null)
+                Item stackItem = GetItemByItemId(item.ItemId);
+                if (stackItem != null)
                 {
                     // Stacking raises the count of the existing entry, and the incoming item
                     // object is left out of the list.
-                    _item.Count = _item.Count + item.Count;
+                    stackItem.Count = stackItem.Count + item.Count;
 
-                    changeItem = _item;
+                    changeItem = stackItem;
                     return StateCode.Update;
                 }
                 else
