@@ -368,8 +368,8 @@ namespace Module_Lib.Define
         /// </summary>
         public virtual Pet GetBaseProperty()
         {
-            // Phase scaling: phase 1 gives 1.0 and phase 6 gives 2.0. Integer division inside
-            // makes it step in whole phases.
+            // Phase scaling: phase 1 gives 1.0 and phase 6 gives 2.0, a fifth more for each
+            // phase.
             float fixCoef = 1 + (Phases - 1) / 5.0f;
 
             // Builds a new Pet holding only base stats; equipment, training and buffs are not
