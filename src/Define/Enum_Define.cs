@@ -1,11 +1,11 @@
 namespace Module_Lib.Define {
+    /// <summary>
+    /// Values are stored and matched as numbers, so existing members keep their values; new
+    /// goals are appended, never inserted or renumbered.
+    /// </summary>
     public enum TaskTargetType {
         //成就【等于】类型【策划可以往补，会按随机顺序展现，决定了奖励，和任务条件】(请依次添加不可随意插入或删除，否则会导致数据偏差)
         Equal_PlayerLv = 10000,
-        /// <summary>
-        /// Values are stored and matched as numbers, so existing members keep their values; new
-        /// goals are appended, never inserted or renumbered.
-        /// </summary>
         Equal_Gold = 10001,
         Equal_Gem = 10002,
         Equal_Inte = 10003,
